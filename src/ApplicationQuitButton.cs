@@ -1,0 +1,7 @@
+using BI.Analytics;
+using UnityEngine;
+
+
+public class ApplicationQuitButton : ButtonView
+{
+}
