@@ -1,0 +1,4 @@
+public class IAPWindow : TweenWindow
+{
+    public string origin;
+}

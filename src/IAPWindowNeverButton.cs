@@ -1,0 +1,6 @@
+public class IAPWindowNeverButton : ButtonView
+{
+    public IAPWindow window;
+
+    public string origin { get { return window.origin; } }
+}

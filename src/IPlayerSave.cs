@@ -1,0 +1,5 @@
+public interface IPlayerSave
+{
+    int lastIAPWindowShown { get; set; }
+    bool iapWindowEnabled { get; set; }
+}
